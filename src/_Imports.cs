@@ -5,4 +5,3 @@ using Google.Protobuf.Collections;
 using Google.Protobuf.Reflection;
 using Grpc.Core;
 using Grpc.Core.Interceptors;
-using static App.Grpc.Protobuf.TeldaLin.v1.StudentParentV1;

@@ -13,24 +13,24 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
     /// The server routes each call by the path "/" + this name + "/" + method name, so this must
     /// match the name the server registers. A mismatch makes every call fail as unimplemented.
     /// </summary>
-    static readonly string __ServiceName = "api.teldalin.v0102.BankV0102";
+    static readonly string __ServiceName = "api.sanedshareddata.v0102.BankV0102";
+
+    static byte[] __Helper_SerializeMessage(global::Google.Protobuf.IMessage message)
+    {
+      return global::Google.Protobuf.MessageExtensions.ToByteArray(message);
+    }
 
     /// <summary>
     /// Static readonly fields initialize in declaration order, so these marshallers must stay above
     /// the method definitions that read them. If they were moved below, each method would capture
     /// null marshallers. Each message type has one marshaller, shared by every method that uses
-    /// that type; this one serves both GetById and Delete.
+    /// that type; this one serves GetById, LookupGetById and Delete.
     /// </summary>
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto> __Marshaller_api_common_v1_dto_CommonActionByIdReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto.Parser.ParseFrom);
     /// <summary>
     /// GetById, Add and Update all share this response, so each returns the same full bank message.
     /// </summary>
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102.Parser.ParseFrom);
-    /// <summary>
-    /// Only LookupGetById uses this request type. GetById takes CommonActionByIdReqDto instead, so
-    /// the two single-id calls do not accept the same request message.
-    /// </summary>
-    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupGetByIdReqDto> __Marshaller_api_common_v1_dto_CommonLookupGetByIdReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupGetByIdReqDto.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage.Parser.ParseFrom);
     /// <summary>
     /// GetAllByIds and LookupGetAllByIds share this request. The same id list yields either full
@@ -63,73 +63,73 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Method_GetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "GetById",
+        name: "GetById",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
         responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102);
 
     /// <summary>
     /// The lookup variants return the common lookup messages instead of bank messages.
     /// </summary>
-    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupGetByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Method_LookupGetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupGetByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage>(
+    static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Method_LookupGetById = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "LookupGetById",
-        requestMarshaller: __Marshaller_api_common_v1_dto_CommonLookupGetByIdReqDto,
+        name: "LookupGetById",
+        requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
         responseMarshaller: __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102> __Method_GetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "GetAllByIds",
+        name: "GetAllByIds",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
         responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankListResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "LookupGetAllByIds",
+        name: "LookupGetAllByIds",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
         responseMarshaller: __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102> __Method_GetAll = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "GetAll",
+        name: "GetAll",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonGetAllReqDto,
         responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankListResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAll = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "LookupGetAll",
+        name: "LookupGetAll",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonGetAllReqDto,
         responseMarshaller: __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankPageResDtoMessageV0102> __Method_GetPage = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankPageResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "GetPage",
+        name: "GetPage",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonGetPageReqDto,
         responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankPageResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Method_LookupGetPage = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "LookupGetPage",
+        name: "LookupGetPage",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonGetPageReqDto,
         responseMarshaller: __Marshaller_api_common_v1_dto_CommonLookupPageResDtoMessage);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CreateBankRequestV0102, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Method_Add = new grpc::Method<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CreateBankRequestV0102, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "Add",
+        name: "Add",
         requestMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_CreateBankRequestV0102,
         responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Method_Update = new grpc::Method<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "Update",
+        name: "Update",
         requestMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_UpdateBankRequestV0102,
         responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102);
 
@@ -139,7 +139,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage> __Method_Delete = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommondEmptyResDtoMessage>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
-        method: "Delete",
+        name: "Delete",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
         responseMarshaller: __Marshaller_api_common_v1_dto_CommondEmptyResDtoMessage);
 
