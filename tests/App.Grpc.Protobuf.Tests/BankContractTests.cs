@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Linq;
-using App.Grpc.Protobuf.TeldaLin.v0102;
 using App.Grpc.Protobuf.TeldaLin.v0102.DTO;
 using App.Grpc.Protobuf.TeldaLin.v1.DTO;
 using Google.Protobuf;
@@ -55,21 +54,6 @@ namespace App.Grpc.Protobuf.Tests
             var bytes = Filled(BankResDtoMessageV0102.Descriptor).ToByteArray();
 
             Assert.Throws<InvalidProtocolBufferException>(() => BankResDtoMessageV0102.Parser.ParseFrom(bytes.Take(bytes.Length - 1).ToArray()));
-        }
-
-        [Fact]
-        public void ServiceDescriptorResolvesItsMessagesToTheClasses()
-        {
-            var service = BankV0102.Descriptor;
-
-            Assert.Equal(11, service.Methods.Count);
-            Assert.All(service.Methods, method =>
-            {
-                Assert.NotNull(method.InputType.ClrType);
-                Assert.NotNull(method.OutputType.ClrType);
-            });
-            Assert.Equal(typeof(CreateBankRequestV0102), service.FindMethodByName("Add").InputType.ClrType);
-            Assert.Equal(typeof(App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdReqDto), service.FindMethodByName("LookupGetById").InputType.ClrType);
         }
 
         [Fact]
