@@ -30,14 +30,14 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
     /// <summary>
     /// GetById, Add and Update all share this response, so each returns the same full bank message.
     /// </summary>
-    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Marshaller_api_sanedshareddata_v0102_dto_BankResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupResDtoMessage.Parser.ParseFrom);
     /// <summary>
     /// GetAllByIds and LookupGetAllByIds share this request. The same id list yields either full
     /// banks or lookup entries, depending on the method called.
     /// </summary>
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto> __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102> __Marshaller_api_saneedshareddata_v0102_dto_BankListResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102> __Marshaller_api_sanedshareddata_v0102_dto_BankListResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankListResDtoMessageV0102.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupListResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage.Parser.ParseFrom);
     /// <summary>
     /// GetAll and LookupGetAll share this request and differ only in the response type.
@@ -47,10 +47,10 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
     /// GetPage and LookupGetPage share this request in the same way.
     /// </summary>
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto> __Marshaller_api_common_v1_dto_CommonGetPageReqDto = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankPageResDtoMessageV0102> __Marshaller_api_saneedshareddata_v0102_dto_BankPageResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankPageResDtoMessageV0102.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankPageResDtoMessageV0102> __Marshaller_api_sanedshareddata_v0102_dto_BankPageResDtoMessageV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankPageResDtoMessageV0102.Parser.ParseFrom);
     static readonly grpc::Marshaller<global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Marshaller_api_common_v1_dto_CommonLookupPageResDtoMessage = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CreateBankRequestV0102> __Marshaller_api_saneedshareddata_v0102_dto_CreateBankRequestV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CreateBankRequestV0102.Parser.ParseFrom);
-    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102> __Marshaller_api_saneedshareddata_v0102_dto_UpdateBankRequestV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CreateBankRequestV0102> __Marshaller_api_sanedshareddata_v0102_dto_CreateBankRequestV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CreateBankRequestV0102.Parser.ParseFrom);
+    static readonly grpc::Marshaller<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102> __Marshaller_api_sanedshareddata_v0102_dto_UpdateBankRequestV0102 = grpc::Marshallers.Create(__Helper_SerializeMessage, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102.Parser.ParseFrom);
     /// <summary>
     /// Only Delete returns this message, so a deletion carries no bank data back.
     /// </summary>
@@ -65,7 +65,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
         serviceName: __ServiceName,
         name: "GetById",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdReqDto,
-        responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102);
+        responseMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_BankResDtoMessageV0102);
 
     /// <summary>
     /// The lookup variants return the common lookup messages instead of bank messages.
@@ -82,7 +82,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
         serviceName: __ServiceName,
         name: "GetAllByIds",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonActionByIdsReqDto,
-        responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankListResDtoMessageV0102);
+        responseMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_BankListResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAllByIds = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonActionByIdsReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
         type: grpc::MethodType.Unary,
@@ -96,7 +96,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
         serviceName: __ServiceName,
         name: "GetAll",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonGetAllReqDto,
-        responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankListResDtoMessageV0102);
+        responseMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_BankListResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage> __Method_LookupGetAll = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetAllReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupListResDtoMessage>(
         type: grpc::MethodType.Unary,
@@ -110,7 +110,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
         serviceName: __ServiceName,
         name: "GetPage",
         requestMarshaller: __Marshaller_api_common_v1_dto_CommonGetPageReqDto,
-        responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankPageResDtoMessageV0102);
+        responseMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_BankPageResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage> __Method_LookupGetPage = new grpc::Method<global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto, global::App.Grpc.Protobuf.Common.v1.DTO.CommonLookupPageResDtoMessage>(
         type: grpc::MethodType.Unary,
@@ -123,15 +123,15 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
         name: "Add",
-        requestMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_CreateBankRequestV0102,
-        responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102);
+        requestMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_CreateBankRequestV0102,
+        responseMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_BankResDtoMessageV0102);
 
     static readonly grpc::Method<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102> __Method_Update = new grpc::Method<global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.UpdateBankRequestV0102, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.BankResDtoMessageV0102>(
         type: grpc::MethodType.Unary,
         serviceName: __ServiceName,
         name: "Update",
-        requestMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_UpdateBankRequestV0102,
-        responseMarshaller: __Marshaller_api_saneedshareddata_v0102_dto_BankResDtoMessageV0102);
+        requestMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_UpdateBankRequestV0102,
+        responseMarshaller: __Marshaller_api_sanedshareddata_v0102_dto_BankResDtoMessageV0102);
 
     /// <summary>
     /// Delete reuses the single-id request of GetById, so the same id message can drive both calls.
