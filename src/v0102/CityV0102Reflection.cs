@@ -23,7 +23,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
     static CityV0102Reflection() {
       // The chunks are pieces of one base64 string and must stay in this order, since they are
       // joined before decoding and a split can fall inside a multi-byte group.
-      var resourceNames = new string[] {
+      var descriptorData = new string[] {
           "CiphcGkvc2FuZWRzaGFyZWRkYXRhL3YwMTAyL2NpdHktdjAxMDIucHJvdG8S",
           "GWFwaS5zYW5lZHNoYXJlZGRhdGEudjAxMDIaH2FwaS9jb21tb24vdjEvY29t",
           "bW9uLWR0b3MucHJvdG8aLmFwaS9zYW5lZHNoYXJlZGRhdGEvdjAxMDIvY2l0",
@@ -63,7 +63,7 @@ namespace App.Grpc.Protobuf.TeldaLin.v0102 {
       // city message descriptors, or building the descriptor fails; reading those properties first
       // runs their static constructors.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(global::System.Convert.FromBase64String(
-          string.Concat(resourceNames)), new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CityV0102DtoReflection.Descriptor, }, new pbr::GeneratedClrTypeInfo(null, null, null));
+          string.Concat(descriptorData)), new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.TeldaLin.v0102.DTO.CityV0102DtoReflection.Descriptor, }, new pbr::GeneratedClrTypeInfo(null, null, null));
     }
   }
 }
